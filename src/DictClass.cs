@@ -2,9 +2,9 @@ using System.Collections.Generic;
 
 namespace automouselock {
     class DictClass {
-        public static System.Collections.Generic.Dictionary<string, string> langDict = new System.Collections.Generic.Dictionary<string, string>();
-        public static System.Collections.Generic.Dictionary<string, string> langDictOther = new System.Collections.Generic.Dictionary<string, string>();
-        public static System.Collections.Generic.Dictionary<string, string> langDictOrig = new System.Collections.Generic.Dictionary<string, string>() { { "English", "English" },
+        public static Dictionary<string, string> langDict = new Dictionary<string, string>();
+        public static Dictionary<string, string> langDictOther = new Dictionary<string, string>();
+        public static Dictionary<string, string> langDictOrig = new Dictionary<string, string>() { { "English", "English" },
             { "Hungarian", "Hungarian" },
             { "BrazilianPortuguese", "Brazilian Portuguese" },
             { "Korean", "Korean" },
